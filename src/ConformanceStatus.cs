@@ -1,0 +1,18 @@
+namespace SnapDrive.Nsf.Interfaces {
+    
+    /// <remarks/>
+    [System.CodeDom.Compiler.GeneratedCodeAttribute("svcutil", "3.0.4506.2152")]
+    [System.SerializableAttribute()]
+    [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.galdalor.com/SnapDrive/Dataset/v_1.0")]
+    public enum ConformanceStatus {
+        
+        /// <remarks/>
+        conformant,
+        
+        /// <remarks/>
+        conforming,
+        
+        /// <remarks/>
+        nonconformant,
+    }
+}
