@@ -1,0 +1,7 @@
+namespace SnapDrive.Nsf.Interfaces.Cifs
+{
+    public class SDGetCifsServerRequest
+    {
+        public SDStorageSystemId StorageSystemId { get; set; }
+    }
+}

@@ -1,0 +1,6 @@
+namespace SnapDrive.Nsf.Interfaces
+{
+    public class VolumeSplitResponse
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace SnapDrive.Resources
+{
+    public class Vserver
+    {
+    }
+}
