@@ -214,9 +214,10 @@ namespace SnapDrive.Nsf.Interfaces.Stubs
                 throw Invalid("A snapshot is renamed to a name that is not empty.");
             if (snapshot == null)
                 return NotFound(oldSnapshot);
-            if (Find(Renamed(oldSnapshot, newSnapshotName)) != null)
-                return Error("{0} exists already.", Describe(Renamed(oldSnapshot, newSnapshotName)));
-            snapshot.Locator = Renamed(oldSnapshot, newSnapshotName);
+            SnapshotLocator renamed = Renamed(oldSnapshot, newSnapshotName);
+            if (Find(renamed) != null)
+                return Error("{0} exists already.", Describe(renamed));
+            snapshot.Locator = renamed;
             return Success();
         }
 
