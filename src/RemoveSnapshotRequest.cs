@@ -33,11 +33,11 @@ namespace SnapDrive.Nsf.Interfaces
                 cliCommand.AppendFormat(" -Volume");
                 foreach (string volume in StorageVolumes)
                 {
-                    cliCommand.AppendFormat(" " + volume + ",");
+                    cliCommand.Append(" " + volume + ",");
                 }
             }
             if (!string.IsNullOrEmpty(Snapshot))
-                cliCommand.AppendFormat(" -Snapshot " + Snapshot);
+                cliCommand.Append(" -Snapshot " + Snapshot);
 
             return cliCommand.ToString();
         }

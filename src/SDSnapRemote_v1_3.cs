@@ -4,7 +4,7 @@ namespace SnapDrive.Nsf.Interfaces {
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "3.0.0.0")]
-    [System.ServiceModel.ServiceContractAttribute(Namespace="http://www.galdalor.com/SnapDrive/SnapRemote/v_1_3", ConfigurationName="SDSnapRemote_v1_3")]
+    [System.ServiceModel.ServiceContractAttribute(Namespace="http://www.galdalor.com/SnapDrive/SnapRemote/v_1_3", ConfigurationName="SDSnapRemote_v1_3", CallbackContract=typeof(SDSnapRemote_v1_3Callback))]
     public interface SDSnapRemote_v1_3 {
         
         [System.ServiceModel.OperationContractAttribute(Action="urn:#SDSnapmirrorBreak", ReplyAction="urn:#SDSnapmirrorBreakResponse")]

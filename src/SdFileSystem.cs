@@ -137,6 +137,10 @@ namespace SnapDrive.Nsf.Interfaces
             this.Shared = storageResource.Shared;
             this.VolumeHasMountPoints = storageResource.VolumeHasMountPoints;
             this.HasNTFS = storageResource.HasNTFS;
+            this.IsVMDKBased = storageResource.IsVMDKBased;
+            this.ClusterResourceName = storageResource.ClusterResourceName;
+            this.ClusterResourceOwnerGroup = storageResource.ClusterResourceOwnerGroup;
+            this.ClusterResourceOwnerNode = storageResource.ClusterResourceOwnerNode;
         }
 
         /// <summary>

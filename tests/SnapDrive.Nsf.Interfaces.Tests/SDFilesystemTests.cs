@@ -30,12 +30,20 @@ public class SDFilesystemTests
     public void CopyFromAFileSystemTakesItsDetailsAndSharesMount()
     {
         SDFilesystem disk = Disk();
+        disk.IsVMDKBased = true;
+        disk.ClusterResourceName = "Disk 1";
+        disk.ClusterResourceOwnerGroup = "group1";
+        disk.ClusterResourceOwnerNode = "node1";
         SDFilesystem copy = new SDFilesystem(disk);
         Assert.Equal("disk1", copy.ResourceName);
         Assert.Equal(disk.Volume, copy.Volume);
         Assert.Equal(3, copy.Lun);
         Assert.True(copy.Snapshot);
         Assert.Same(disk.Mount, copy.Mount);
+        Assert.True(copy.IsVMDKBased);
+        Assert.Equal("Disk 1", copy.ClusterResourceName);
+        Assert.Equal("group1", copy.ClusterResourceOwnerGroup);
+        Assert.Equal("node1", copy.ClusterResourceOwnerNode);
 
         disk.ResourceType = ResourceType.None;
         Assert.Null(new SDFilesystem(disk).ResourceName);

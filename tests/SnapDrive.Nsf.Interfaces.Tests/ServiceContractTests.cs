@@ -12,5 +12,6 @@ public class ServiceContractTests
         foreach (Type contract in contracts)
             Assert.NotEmpty(ContractDescription.GetContract(contract).Operations);
         Assert.Equal(13, ContractDescription.GetContract(typeof(SDSnapshot_v1_1)).Operations.Count);
+        Assert.Equal(typeof(SDSnapRemote_v1_3Callback), ContractDescription.GetContract(typeof(SDSnapRemote_v1_3)).CallbackContractType);
     }
 }
